@@ -1,0 +1,6 @@
+namespace PRIVARIA.EFMODEL.DataModels
+{
+    public class HIS_SERVICE_PATY
+    {
+    }
+}
