@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.ServiceModel;
 using MedilinkHL7.SDK;
 using PRIVARIA.PACS.HL7;
+using PRIVARIA.PACS.HL7.WCFPacsInfo;
 using Xunit;
 
 namespace PRIVARIA.Tests
@@ -45,6 +47,33 @@ namespace PRIVARIA.Tests
             string log = CaptureError(() => HL7Processor.GetLinkView("127.0.0.1:" + FreePort(), "10.0.0.5", 104, new HL7PACS(), "A1"), out link);
             Assert.Equal("", link);
             Assert.Contains("Exception", log);
+        }
+
+        [Fact]
+        public void GetLinkViewReturnsTheLinkThatTheServiceAnswers()
+        {
+            string address = "127.0.0.1:" + FreePort();
+            ServiceHost host = PacsService.PacsService.Start(address);
+            try
+            {
+                string link = HL7Processor.GetLinkView(address, "10.0.0.5", 104, new HL7PACS(), "A1");
+                Assert.Equal("http://10.0.0.5:104/viewer?accessionNumber=A1", link);
+            }
+            finally { host.Close(); }
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task ClientGetsTheSameLinkThroughItsTaskForm()
+        {
+            string address = "127.0.0.1:" + FreePort();
+            ServiceHost host = PacsService.PacsService.Start(address);
+            try
+            {
+                var client = new PacsServiceClient(new WSHttpBinding(SecurityMode.None), new EndpointAddress("http://" + address + "/PacsService/GetLink"));
+                string link = await client.GetResultInfoAsync("{\"Address\":\"pacs.local\",\"Port\":4242,\"AccessNumber\":\"B7\"}");
+                Assert.Equal("http://pacs.local:4242/viewer?accessionNumber=B7", link);
+            }
+            finally { host.Close(); }
         }
     }
 }

@@ -37,7 +37,8 @@ namespace PRIVARIA.PACS.HL7.WCFPacsInfo
         }
         public System.Threading.Tasks.Task<string> GetResultInfoAsync(string jsonData)
         {
-            return base.Channel.GetResultInfoAsync(jsonData);
+            // Mono's WCF has no task-based operations: the task form runs the same call on the pool.
+            return Task.Run(() => GetResultInfo(jsonData));
         }
     }
 }
