@@ -35,7 +35,7 @@ namespace PRIVARIA.Tests
         public void BlankWcfAddressGivesEmptyLinkWithoutCall()
         {
             string link;
-            string log = CaptureError(() => HL7Processor.GetLinkView("  ", "10.0.0.5", 104, new HL7PACS(), "A1"), out link);
+            string log = CaptureError(() => HL7Processor.GetLinkView("  ", "pacs.local", 104, new HL7PACS(), "A1"), out link);
             Assert.Equal("", link);
             Assert.Equal("", log);
         }
@@ -44,7 +44,7 @@ namespace PRIVARIA.Tests
         public void ServiceDownGivesEmptyLinkAndLogsTheError()
         {
             string link;
-            string log = CaptureError(() => HL7Processor.GetLinkView("127.0.0.1:" + FreePort(), "10.0.0.5", 104, new HL7PACS(), "A1"), out link);
+            string log = CaptureError(() => HL7Processor.GetLinkView("127.0.0.1:" + FreePort(), "pacs.local", 104, new HL7PACS(), "A1"), out link);
             Assert.Equal("", link);
             Assert.Contains("Exception", log);
         }
@@ -56,8 +56,8 @@ namespace PRIVARIA.Tests
             ServiceHost host = PacsService.PacsService.Start(address);
             try
             {
-                string link = HL7Processor.GetLinkView(address, "10.0.0.5", 104, new HL7PACS(), "A1");
-                Assert.Equal("http://10.0.0.5:104/viewer?accessionNumber=A1", link);
+                string link = HL7Processor.GetLinkView(address, "pacs.local", 104, new HL7PACS(), "A1");
+                Assert.Equal("http://pacs.local:104/viewer?accessionNumber=A1", link);
             }
             finally { host.Close(); }
         }
