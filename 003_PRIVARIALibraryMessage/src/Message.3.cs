@@ -12,21 +12,12 @@ namespace PRIVARIA.LibraryMessage
 
         private string GetMessage(Message.Enum en)
         {
-            string result = defaultViMessage;
-            switch (Language)
+            if (Language == LanguageEnum.EN)
             {
-                case LanguageEnum.VI:
-                    string text = MessageViResource.ResourceManager.GetString(en.ToString(), MessageViResource.Culture);
-                    if (!String.IsNullOrEmpty(text))
-                    {
-                        result = text;
-                    }
-                    break;
-                case LanguageEnum.EN:
-                    result = defaultEnMessage;
-                    break;
+                return defaultEnMessage;
             }
-            return result;
+            string text = MessageViResource.ResourceManager.GetString(en.ToString(), MessageViResource.Culture);
+            return String.IsNullOrEmpty(text) ? defaultViMessage : text;
         }
 
         public enum Enum

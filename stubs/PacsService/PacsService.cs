@@ -39,7 +39,7 @@ namespace PacsService
                 Environment.Exit(2);
             }
             ServiceHost host = Start(args[0]);
-            Console.WriteLine("PACS link service stand-in listening at http://{0}/PacsService/GetLink", args[0]);
+            Console.WriteLine("PACS link service stand-in listening at {0}", host.Description.Endpoints[0].Address);
             Thread.Sleep(Timeout.Infinite);
         }
     }
