@@ -12,7 +12,7 @@ namespace PRIVARIA.Tests
 {
     public class HL7ProcessorTests
     {
-        internal static int FreePort()
+        static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -65,11 +65,10 @@ namespace PRIVARIA.Tests
         [Fact]
         public async System.Threading.Tasks.Task ClientGetsTheSameLinkThroughItsTaskForm()
         {
-            string address = "127.0.0.1:" + FreePort();
-            ServiceHost host = PacsService.PacsService.Start(address);
+            ServiceHost host = PacsService.PacsService.Start("127.0.0.1:" + FreePort());
             try
             {
-                var client = new PacsServiceClient(new WSHttpBinding(SecurityMode.None), new EndpointAddress("http://" + address + "/PacsService/GetLink"));
+                var client = new PacsServiceClient(new WSHttpBinding(SecurityMode.None), host.Description.Endpoints[0].Address);
                 string link = await client.GetResultInfoAsync("{\"Address\":\"pacs.local\",\"Port\":4242,\"AccessNumber\":\"B7\"}");
                 Assert.Equal("http://pacs.local:4242/viewer?accessionNumber=B7", link);
             }
