@@ -17,8 +17,8 @@ namespace PRIVARIA.PACS.HL7
                 if (!String.IsNullOrWhiteSpace(wcfAddress))
                 {
                     WSHttpBinding wsHttpBinding = new WSHttpBinding();
-                    wsHttpBinding.Security.Mode = SecurityMode.None;
-                    EndpointAddress endpointAddress = new EndpointAddress(String.Format("http://{0}/PacsService/GetLink",wcfAddress.Trim()));
+                    wsHttpBinding.Security.Mode = SecurityMode.Transport;
+                    EndpointAddress endpointAddress = new EndpointAddress(String.Format("https://{0}/PacsService/GetLink",wcfAddress.Trim()));
                     WCFPacsInfo.PacsServiceClient _client = new WCFPacsInfo.PacsServiceClient(wsHttpBinding, endpointAddress);
 
                     PacsInfoADO data = new PacsInfoADO();
@@ -29,6 +29,7 @@ namespace PRIVARIA.PACS.HL7
                     string serialized = JsonConvert.SerializeObject(data);
 
                     link = _client.GetResultInfo(serialized);
+                    _client.Close();
                 }
             }
             catch (Exception ex)

@@ -1,5 +1,6 @@
 // Stand-in for the PACS link service, another program that no registry serves.
-// It hosts IPacsService with a real WCF ServiceHost at http://{address}/PacsService/GetLink
+// It hosts IPacsService with a real WCF ServiceHost at https://{address}/PacsService/GetLink
+// (under Mono the certificate for the port is read from ~/.config/.mono/httplistener/{port}.cer and .pvk)
 // and answers a viewer link built from the address, port and access number in the JSON it receives.
 using Newtonsoft.Json.Linq;
 using PRIVARIA.PACS.HL7.WCFPacsInfo;
@@ -26,7 +27,7 @@ namespace PacsService
         public static ServiceHost Start(string address)
         {
             ServiceHost host = new ServiceHost(typeof(PacsService));
-            host.AddServiceEndpoint(typeof(IPacsService), new WSHttpBinding(SecurityMode.None), String.Format("http://{0}/PacsService/GetLink", address));
+            host.AddServiceEndpoint(typeof(IPacsService), new WSHttpBinding(SecurityMode.Transport), String.Format("https://{0}/PacsService/GetLink", address));
             host.Open();
             return host;
         }
