@@ -19,7 +19,7 @@ namespace PRIVARIA.PACS.HL7
                     WSHttpBinding wsHttpBinding = new WSHttpBinding();
                     wsHttpBinding.Security.Mode = SecurityMode.Transport;
                     EndpointAddress endpointAddress = new EndpointAddress(String.Format("https://{0}/PacsService/GetLink",wcfAddress.Trim()));
-                    WCFPacsInfo.PacsServiceClient _client = new WCFPacsInfo.PacsServiceClient(wsHttpBinding, endpointAddress);
+                    WCFPacsInfo.PacsServiceClient client = new WCFPacsInfo.PacsServiceClient(wsHttpBinding, endpointAddress);
 
                     PacsInfoADO data = new PacsInfoADO();
                     data.AccessNumber = accessNumber;
@@ -28,8 +28,8 @@ namespace PRIVARIA.PACS.HL7
                     data.HL7Message = hl7Data;
                     string serialized = JsonConvert.SerializeObject(data);
 
-                    link = _client.GetResultInfo(serialized);
-                    _client.Close();
+                    link = client.GetResultInfo(serialized);
+                    client.Close();
                 }
             }
             catch (Exception ex)
