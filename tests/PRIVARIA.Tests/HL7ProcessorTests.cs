@@ -72,7 +72,7 @@ namespace PRIVARIA.Tests
         }
 
         [Fact]
-        public void LinkRequestIsSentOverTls()
+        public async Task LinkRequestIsSentOverTls()
         {
             var peer = new TcpListener(IPAddress.Loopback, 0);
             peer.Start();
@@ -81,7 +81,7 @@ namespace PRIVARIA.Tests
             using (TcpClient client = peer.AcceptTcpClient())
                 Assert.Equal(0x16, client.GetStream().ReadByte()); // a TLS handshake record, not "POST" in plain text
             peer.Stop();
-            call.Wait();
+            await call;
             Assert.Equal("", link);
         }
 
